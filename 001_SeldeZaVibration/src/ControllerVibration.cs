@@ -28,11 +28,11 @@ namespace SeldeZa.Vibration
         public static ControllerVibration instance;
         private void Awake()
         {
-            // A duplicate removes only this component, yet the next line still marks it
-            // persistent.
+            // A duplicate removes only this component and stops before marking it persistent.
             if (instance != null)
             {
                 Destroy(this);
+                return;
             }
             else
             {
@@ -102,7 +102,7 @@ namespace SeldeZa.Vibration
                 lastIntensity = intensity;
                 // Total length is dur for a single pulse and three times dur for a double one (on,
                 // off, on).
-                stopVibrateRoutine = StartCoroutine(StopVibrate(dur, isDouble));
+                stopVibrateRoutine = StartCoroutine(StopVibrate(dur, isDouble, settingModifier));
             }
 
         }
@@ -112,7 +112,7 @@ namespace SeldeZa.Vibration
 
         }
 
-        System.Collections.IEnumerator StopVibrate(float delay, bool isDoubleVibration)
+        System.Collections.IEnumerator StopVibrate(float delay, bool isDoubleVibration, float settingModifier)
         {
             // Realtime waits keep the timing independent of Time.timeScale, so rumble still stops
             // while the game is paused.
@@ -124,29 +124,27 @@ namespace SeldeZa.Vibration
                 yield return new WaitForSecondsRealtime(delay);
                
 
-                // The second pulse uses the raw strength without the setting modifier, so with a
-                // modifier of 0.5 and _highFrequency 0.8 the first pulse is 0.4 and the second
-                // 0.8.
+                // The second pulse keeps the call's setting modifier, like the first.
                 if (lastIntensity < 1f)
                 {
-                    pad.SetMotorSpeeds(_lowFrequency, _lowFrequency);
-                    VibratePS5(_lowFrequency, _lowFrequency);
+                    pad.SetMotorSpeeds(_lowFrequency * settingModifier, _lowFrequency * settingModifier);
+                    VibratePS5(_lowFrequency * settingModifier, _lowFrequency * settingModifier);
 
                 }
                 else if (lastIntensity == 1f)
                 {
-                    pad.SetMotorSpeeds(_medFrequency, _medFrequency);
-                    VibratePS5(_medFrequency, _medFrequency);
+                    pad.SetMotorSpeeds(_medFrequency * settingModifier, _medFrequency * settingModifier);
+                    VibratePS5(_medFrequency * settingModifier, _medFrequency * settingModifier);
                 }
                 else if (lastIntensity == 2f)
                 {
-                    pad.SetMotorSpeeds(_highFrequency, _highFrequency);
-                    VibratePS5(_highFrequency, _highFrequency);
+                    pad.SetMotorSpeeds(_highFrequency * settingModifier, _highFrequency * settingModifier);
+                    VibratePS5(_highFrequency * settingModifier, _highFrequency * settingModifier);
                 }
                 else
                 {
-                    pad.SetMotorSpeeds(_veryHighFrequency, _veryHighFrequency);
-                    VibratePS5(_veryHighFrequency, _veryHighFrequency);
+                    pad.SetMotorSpeeds(_veryHighFrequency * settingModifier, _veryHighFrequency * settingModifier);
+                    VibratePS5(_veryHighFrequency * settingModifier, _veryHighFrequency * settingModifier);
                 }
 
                 yield return new WaitForSecondsRealtime(delay);
