@@ -14,9 +14,8 @@ namespace Storie
         {
             if (IsBlockingTag(collision.tag))
             {
-                // Skips colliders whose first child is inactive; a tagged collider with no
-                // children makes GetChild throw.
-                if(!collision.transform.GetChild(0).gameObject.activeSelf) return;
+                // Skips colliders whose first child is inactive; one with no children blocks.
+                if(collision.transform.childCount > 0 && !collision.transform.GetChild(0).gameObject.activeSelf) return;
                 
                 blockers.Add(collision);
                 car.BlockCar();
