@@ -34,7 +34,6 @@ namespace UnityEngine
             {
                 EngineStandIn.Disable(component);
                 component.gameObject.components.Remove(component);
-                component.destroyed = true;
                 if (component.awake) EngineStandIn.Send(component, "OnDestroy");
             }
             obj.destroyed = true;
