@@ -22,7 +22,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // operands have that type and not the component's own type. Both operands are null, so
             // Unity's equality gives true. Unlike a plain reference check, this operator also
             // treats a destroyed object as equal to null.
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 // Ahead-of-time builds cannot create a generic type at run time, so this exact
@@ -55,7 +55,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             // != is the negation of Unity's equality. Two nulls therefore give false here, and so
             // does a destroyed object compared with null.
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -76,7 +76,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The (bool) cast calls UnityEngine.Object's implicit conversion to bool, which yields
             // false both for null and for a destroyed object. Here arg0 is null, so the result is
             // false.
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 // This is the one-argument counterpart of the invoker in the equality stubs.
@@ -98,7 +98,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -112,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -129,7 +129,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Storie_Core_BLogicShowInventory_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Storie_Core_BLogicPDA_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -198,7 +198,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -211,7 +211,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Storie_Core_BLogicPlasticBag_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -225,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -239,7 +239,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -252,7 +252,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Storie_Core_BLogicSneakers_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -266,7 +266,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -293,7 +293,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Storie_Core_BLogicWallet_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -307,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -321,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -339,7 +339,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Storie_Core_ShowAndHideWallTrigger_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -353,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -367,7 +367,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -384,7 +384,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Storie_Core_SplashScreenPlayer_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -398,7 +398,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -412,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -430,7 +430,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextContainer_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -444,7 +444,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -458,7 +458,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -474,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextMeshPro_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -488,7 +488,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -502,7 +502,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -519,7 +519,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextMeshProUGUI_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -533,7 +533,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -547,7 +547,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -564,7 +564,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Asset_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -578,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -592,7 +592,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -605,7 +605,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_ColorGradient_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -633,7 +633,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -646,7 +646,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Dropdown_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -660,7 +660,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -674,7 +674,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -691,7 +691,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_FontAsset_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -705,7 +705,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -719,7 +719,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -732,7 +732,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputField_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -746,7 +746,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -760,7 +760,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -773,7 +773,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -787,7 +787,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -801,7 +801,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -814,7 +814,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -828,7 +828,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -842,7 +842,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 != arg0;
+            var result = arg1 != arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -858,7 +858,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var boxResult = (bool)arg0;
+            var result = (bool)arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -875,7 +875,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            var boxResult = arg1 == arg0;
+            var result = arg1 == arg0;
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);

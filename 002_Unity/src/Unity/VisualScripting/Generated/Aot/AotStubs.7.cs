@@ -24,12 +24,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Passing null to the constructor is enough here. What matters is that the closed
 			// generic invoker type over Object, Object and bool is referenced, so its code is
 			// built ahead of time.
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// This call references the Invoke overload that takes the two operands.
-			invoker1055692165.Invoke(null, x, y);
+			invoker.Invoke(null, x, y);
 			// This separate single-argument call references a second Invoke overload so that it is
 			// not stripped either. Its outcome is not used.
-			invoker1055692165.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -48,11 +48,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool r = (bool)x;
 			// The one-operand conversion needs its own invoker shape, Object to bool. This is
 			// separate from the two-operand shape that the comparison stubs keep alive.
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// The conversion takes one operand, so this overload is called with one value after
 			// the null first argument.
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -67,9 +67,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// component compares equal to null. Both operands are default, so this evaluates null
 			// == null, which is true.
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -77,9 +77,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -91,9 +91,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -101,9 +101,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -111,9 +111,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -126,9 +126,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -136,9 +136,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -146,9 +146,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -156,9 +156,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -166,9 +166,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -176,9 +176,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -190,9 +190,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -200,9 +200,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -210,9 +210,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -220,9 +220,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -230,9 +230,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -240,9 +240,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -250,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -260,9 +260,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -270,9 +270,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -280,9 +280,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -290,9 +290,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -300,9 +300,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -310,9 +310,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -320,9 +320,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -330,9 +330,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -340,9 +340,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -350,9 +350,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -360,9 +360,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -374,9 +374,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -384,9 +384,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -394,9 +394,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -404,9 +404,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -414,9 +414,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -424,9 +424,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -438,9 +438,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -448,9 +448,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -458,9 +458,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -472,9 +472,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -482,9 +482,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -492,9 +492,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -506,9 +506,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -516,9 +516,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -526,9 +526,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -536,9 +536,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -546,9 +546,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -556,9 +556,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -570,9 +570,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -580,9 +580,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -590,9 +590,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -600,9 +600,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -610,9 +610,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -620,9 +620,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x != y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -634,9 +634,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object);
 			bool r = (bool)x;
-			var invoker1946410250 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1946410250.Invoke(null, x);
-			invoker1946410250.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -648,9 +648,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object x = default(UnityEngine.Object), y = default(UnityEngine.Object);
 			bool r = x == y;
-			var invoker1055692165 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1055692165.Invoke(null, x, y);
-			invoker1055692165.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 	}
 }

@@ -29,15 +29,15 @@ namespace Unity.VisualScripting.Generated.Aot
             // this shape would otherwise reach a type that has no native code. The null
             // constructor argument only has to satisfy the signature, since nothing here relies on
             // the invoker working.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31031 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             // The call with explicit arguments keeps the typed two-argument Invoke overload for
             // this instantiation.
-            func31031.Invoke(null, s1, s2);
+            invoker.Invoke(null, s1, s2);
             // The call with only a target keeps the params-array Invoke overload, which is a
             // separate method that stripping could otherwise remove. The instance was built from
             // null, so this line is only a reference and is not expected to produce a meaningful
             // value.
-            func31031.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -56,11 +56,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // A one-argument invoker needs its own generic instantiation. It cannot share native
             // code with the two-argument comparison invokers, so each arity must be referenced
             // separately.
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31032 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             // This keeps the typed single-argument Invoke overload of this instantiation.
-            func31032.Invoke(null, o);
+            invoker.Invoke(null, o);
             // This keeps the params-array Invoke overload of the same instantiation.
-            func31032.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -79,9 +79,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // This instantiation has the same type arguments as the one in the inequality stubs.
             // The repeat is harmless, and each stub stays self-contained if it is regenerated or
             // removed on its own.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31033 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31033.Invoke(null, s1, s2);
-            func31033.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, s1, s2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -95,9 +95,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object s1 = null;
             UnityEngine.Object s2 = null;
             _ = (s1 != s2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31034 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31034.Invoke(null, s1, s2);
-            func31034.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, s1, s2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -112,9 +112,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The bool conversion is kept here through the UnityEngine.Object static type, as in
             // the other conversion stubs.
             _ = ((System.Boolean)o);
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31035 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31035.Invoke(null, o);
-            func31035.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -128,9 +128,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x == y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31036 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31036.Invoke(null, x, y);
-            func31036.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -140,9 +140,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x != y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31037 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31037.Invoke(null, x, y);
-            func31037.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -157,9 +157,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // This cast is the same bool conversion as in the other conversion stubs, kept for the
             // graphs that test whether the object exists.
             _ = ((System.Boolean)exists);
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31038 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31038.Invoke(null, exists);
-            func31038.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -169,9 +169,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x == y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31039 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31039.Invoke(null, x, y);
-            func31039.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -181,15 +181,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x != y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31040 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31040.Invoke(null, x, y);
-            func31040.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
-        /// <summary>
-        /// The numeric suffixes on the invoker locals skip some values here and elsewhere. Each
-        /// local is scoped to its own method, so gaps and exact numbers do not matter.
-        /// </summary>
         [Preserve]
         public static void Cinemachine_CinemachineBlendListCamera_op_Implicit()
         {
@@ -198,9 +194,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = ((System.Boolean)o);
             // Each stub declares its own invoker local even when the type arguments match another
             // stub. Because the local is scoped to this method, a name clash is impossible.
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31047 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31047.Invoke(null, o);
-            func31047.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -210,9 +206,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x == y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31048 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31048.Invoke(null, x, y);
-            func31048.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -222,9 +218,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x != y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31049 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31049.Invoke(null, x, y);
-            func31049.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -237,9 +233,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Method references for AOT compilation
             UnityEngine.Object exists = null;
             _ = ((System.Boolean)exists);
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31050 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31050.Invoke(null, exists);
-            func31050.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -249,9 +245,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x == y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31051 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31051.Invoke(null, x, y);
-            func31051.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -261,9 +257,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x != y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31052 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31052.Invoke(null, x, y);
-            func31052.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -272,9 +268,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Method references for AOT compilation
             UnityEngine.Object exists = null;
             _ = ((System.Boolean)exists);
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31053 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31053.Invoke(null, exists);
-            func31053.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -284,9 +280,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x == y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31054 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31054.Invoke(null, x, y);
-            func31054.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -296,9 +292,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x != y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31055 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31055.Invoke(null, x, y);
-            func31055.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -307,9 +303,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Method references for AOT compilation
             UnityEngine.Object o = null;
             _ = ((System.Boolean)o);
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31056 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31056.Invoke(null, o);
-            func31056.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -319,9 +315,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x == y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31057 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31057.Invoke(null, x, y);
-            func31057.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -331,9 +327,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x != y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31058 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31058.Invoke(null, x, y);
-            func31058.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -342,9 +338,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Method references for AOT compilation
             UnityEngine.Object o = null;
             _ = ((System.Boolean)o);
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31059 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31059.Invoke(null, o);
-            func31059.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -354,9 +350,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x == y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31060 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31060.Invoke(null, x, y);
-            func31060.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -366,9 +362,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x != y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31061 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31061.Invoke(null, x, y);
-            func31061.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -380,11 +376,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Method references for AOT compilation
             UnityEngine.Object exists = null;
             _ = ((System.Boolean)exists);
-            // The suffix jumps from the previous stub, and as with the other gaps this has no
-            // effect on what is preserved.
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31065 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31065.Invoke(null, exists);
-            func31065.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -394,9 +388,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x == y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31066 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31066.Invoke(null, x, y);
-            func31066.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -406,9 +400,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x != y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31067 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31067.Invoke(null, x, y);
-            func31067.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -417,9 +411,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Method references for AOT compilation
             UnityEngine.Object exists = null;
             _ = ((System.Boolean)exists);
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31068 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31068.Invoke(null, exists);
-            func31068.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -429,9 +423,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x == y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31069 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31069.Invoke(null, x, y);
-            func31069.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -441,9 +435,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x != y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31070 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31070.Invoke(null, x, y);
-            func31070.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -452,9 +446,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Method references for AOT compilation
             UnityEngine.Object o = null;
             _ = ((System.Boolean)o);
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31071 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31071.Invoke(null, o);
-            func31071.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -464,9 +458,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object s1 = null;
             UnityEngine.Object s2 = null;
             _ = (s1 == s2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31072 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31072.Invoke(null, s1, s2);
-            func31072.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, s1, s2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -476,9 +470,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object s1 = null;
             UnityEngine.Object s2 = null;
             _ = (s1 != s2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31073 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31073.Invoke(null, s1, s2);
-            func31073.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, s1, s2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -487,9 +481,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Method references for AOT compilation
             UnityEngine.Object exists = null;
             _ = ((System.Boolean)exists);
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31074 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31074.Invoke(null, exists);
-            func31074.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -499,9 +493,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x == y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31075 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31075.Invoke(null, x, y);
-            func31075.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -511,9 +505,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x != y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31076 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31076.Invoke(null, x, y);
-            func31076.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -522,9 +516,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Method references for AOT compilation
             UnityEngine.Object exists = null;
             _ = ((System.Boolean)exists);
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31077 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31077.Invoke(null, exists);
-            func31077.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -534,9 +528,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x == y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31078 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31078.Invoke(null, x, y);
-            func31078.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -546,9 +540,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x != y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31079 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31079.Invoke(null, x, y);
-            func31079.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -557,9 +551,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Method references for AOT compilation
             UnityEngine.Object o = null;
             _ = ((System.Boolean)o);
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31080 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31080.Invoke(null, o);
-            func31080.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -569,9 +563,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x == y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31081 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31081.Invoke(null, x, y);
-            func31081.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -581,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x != y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31082 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31082.Invoke(null, x, y);
-            func31082.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -592,9 +586,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Method references for AOT compilation
             UnityEngine.Object o = null;
             _ = ((System.Boolean)o);
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31083 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31083.Invoke(null, o);
-            func31083.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -604,9 +598,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object s1 = null;
             UnityEngine.Object s2 = null;
             _ = (s1 == s2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31084 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31084.Invoke(null, s1, s2);
-            func31084.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, s1, s2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -616,9 +610,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object s1 = null;
             UnityEngine.Object s2 = null;
             _ = (s1 != s2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31085 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31085.Invoke(null, s1, s2);
-            func31085.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, s1, s2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -627,9 +621,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Method references for AOT compilation
             UnityEngine.Object o = null;
             _ = ((System.Boolean)o);
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31086 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31086.Invoke(null, o);
-            func31086.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -639,9 +633,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x == y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31087 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31087.Invoke(null, x, y);
-            func31087.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -651,9 +645,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             UnityEngine.Object y = null;
             _ = (x != y);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31088 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31088.Invoke(null, x, y);
-            func31088.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, x, y);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -662,9 +656,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Method references for AOT compilation
             UnityEngine.Object o = null;
             _ = ((System.Boolean)o);
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31089 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31089.Invoke(null, o);
-            func31089.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -674,9 +668,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object s1 = null;
             UnityEngine.Object s2 = null;
             _ = (s1 == s2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31090 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31090.Invoke(null, s1, s2);
-            func31090.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, s1, s2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -686,9 +680,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object s1 = null;
             UnityEngine.Object s2 = null;
             _ = (s1 != s2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31091 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31091.Invoke(null, s1, s2);
-            func31091.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, s1, s2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -697,9 +691,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Method references for AOT compilation
             UnityEngine.Object o = null;
             _ = ((System.Boolean)o);
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31092 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31092.Invoke(null, o);
-            func31092.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -709,9 +703,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object s1 = null;
             UnityEngine.Object s2 = null;
             _ = (s1 == s2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31093 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31093.Invoke(null, s1, s2);
-            func31093.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, s1, s2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -721,9 +715,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object s1 = null;
             UnityEngine.Object s2 = null;
             _ = (s1 != s2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31094 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            func31094.Invoke(null, s1, s2);
-            func31094.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, s1, s2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -736,9 +730,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Method references for AOT compilation
             UnityEngine.Object exists = null;
             _ = ((System.Boolean)exists);
-            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> func31095 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            func31095.Invoke(null, exists);
-            func31095.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -750,13 +744,13 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (x == y);
             // This equality instantiation matches the earlier ones. Declaring it again keeps the
             // stub independent of the rest of the file.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> func31096 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             // Both operands are null here. The call is for preservation only and depends on no
             // runtime outcome.
-            func31096.Invoke(null, x, y);
+            invoker.Invoke(null, x, y);
             // This is the params-array overload again. It is preserved separately because graphs
             // may invoke through either entry point.
-            func31096.Invoke(null);
+            invoker.Invoke(null);
         }
     }
 }
