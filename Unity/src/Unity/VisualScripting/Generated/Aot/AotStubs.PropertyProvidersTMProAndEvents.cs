@@ -25,13 +25,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // Building the invoker with exactly these type arguments, UnityEngine.Object in and
             // bool out, puts that generic instantiation into the build. Changing either argument
             // would preserve a different instantiation and leave this one out.
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             // The call with the typed operand references the invoker's typed Invoke overload, not
             // just its constructor.
-            shim.Invoke(default(System.Type), value);
+            invoker.Invoke(default(System.Type), value);
             // The call without the operand binds to a separate Invoke overload, so both entry
             // points of this instantiation are referenced.
-            shim.Invoke(default(System.Type));
+            invoker.Invoke(default(System.Type));
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -48,11 +48,11 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // Two inputs and a bool result make a different generic instantiation from the
             // conversion stub, so it is referenced here even though the operand type is the same.
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             // Both operands are passed so the two-argument typed overload is referenced.
-            shim.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type), a, b);
             // As in the conversion stub, the operand-free call covers the other Invoke overload.
-            shim.Invoke(default(System.Type));
+            invoker.Invoke(default(System.Type));
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -69,9 +69,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This is the same instantiation as the equality stub. Repeating it keeps each stub
             // complete on its own if either one is removed.
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -85,9 +85,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = (bool)value;
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), value);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), value);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -102,9 +102,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a == b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -118,9 +118,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a != b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -134,9 +134,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = (bool)value;
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), value);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), value);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -150,9 +150,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a == b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -166,9 +166,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a != b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -181,9 +181,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = (bool)value;
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), value);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), value);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -198,9 +198,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a == b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -214,9 +214,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a != b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -229,9 +229,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = (bool)value;
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), value);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), value);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -245,9 +245,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a == b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -261,9 +261,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a != b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -276,9 +276,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = (bool)value;
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), value);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), value);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -292,9 +292,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a == b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -308,9 +308,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a != b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -323,9 +323,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = (bool)value;
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), value);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), value);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -339,9 +339,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a == b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -355,9 +355,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a != b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -370,9 +370,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = (bool)value;
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), value);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), value);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -386,9 +386,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a == b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -402,9 +402,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a != b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -418,9 +418,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = (bool)value;
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), value);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), value);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -434,9 +434,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a == b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -450,9 +450,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a != b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -465,9 +465,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = (bool)value;
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), value);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), value);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -481,9 +481,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a == b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -497,9 +497,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a != b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -512,9 +512,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = (bool)value;
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), value);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), value);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -528,9 +528,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a == b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -544,9 +544,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a != b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -560,9 +560,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = (bool)value;
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), value);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), value);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -576,9 +576,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a == b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -592,9 +592,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a != b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -607,9 +607,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = (bool)value;
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), value);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), value);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -623,9 +623,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a == b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -639,9 +639,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a != b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -654,9 +654,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = (bool)value;
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), value);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), value);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -670,9 +670,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a == b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -686,9 +686,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a != b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -701,9 +701,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = (bool)value;
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), value);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), value);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -717,9 +717,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a == b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -733,9 +733,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a != b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -748,9 +748,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = (bool)value;
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), value);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), value);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -764,9 +764,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a == b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -780,9 +780,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a != b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -795,9 +795,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var result = (bool)value;
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), value);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), value);
+            invoker.Invoke(default(System.Type));
         }
 
         /// <summary>
@@ -812,9 +812,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var x = (a == b);
 
-            var shim = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            shim.Invoke(default(System.Type), a, b);
-            shim.Invoke(default(System.Type));
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(System.Type), a, b);
+            invoker.Invoke(default(System.Type));
         }
     }
 }

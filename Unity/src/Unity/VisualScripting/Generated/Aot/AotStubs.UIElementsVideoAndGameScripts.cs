@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot
          UnityEngine.Object arg1 = default;
          // Using the operator directly keeps UnityEngine.Object's != in the build alongside the
          // invoker. The result is never read. With both operands null it is false.
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          // The invoker is built with a null method only so that this closed generic type, two
          // UnityEngine.Object parameters and a bool result, gets compiled ahead of time. That is
          // the shape a graph needs to call == or != on any pair of engine objects. Without this
@@ -48,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot
          // The explicit cast calls UnityEngine.Object's implicit bool conversion, which a graph
          // uses as a null test. It is false for null and for a destroyed object, so the unread
          // result here is false.
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          // This one-parameter shape is separate from the two-parameter one used for == and !=.
          // Both must exist for a graph to use truth tests and comparisons on the same type.
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -68,7 +68,7 @@ namespace Unity.VisualScripting.Generated.Aot
          UnityEngine.Object arg1 = default;
          // Unity's == treats a destroyed object as equal to null, so a graph comparing with it
          // sees a destroyed object as missing. Both operands here are null and the result is true.
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -78,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -87,7 +87,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
     {
          UnityEngine.Object arg0 = default;
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0);
          invoker.Invoke (null);
@@ -97,7 +97,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -107,7 +107,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -116,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
     {
          UnityEngine.Object arg0 = default;
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0);
          invoker.Invoke (null);
@@ -126,7 +126,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -136,7 +136,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -145,7 +145,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UIElements_VectorImage_op_Implicit()
     {
          UnityEngine.Object arg0 = default;
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0);
          invoker.Invoke (null);
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -165,7 +165,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -179,7 +179,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_WheelCollider_op_Implicit()
     {
          UnityEngine.Object arg0 = default;
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0);
          invoker.Invoke (null);
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -199,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -208,7 +208,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_Video_VideoClip_op_Implicit()
     {
          UnityEngine.Object arg0 = default;
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0);
          invoker.Invoke (null);
@@ -218,7 +218,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -237,7 +237,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_Video_VideoPlayer_op_Implicit()
     {
          UnityEngine.Object arg0 = default;
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0);
          invoker.Invoke (null);
@@ -247,7 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -266,7 +266,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_WindZone_op_Implicit()
     {
          UnityEngine.Object arg0 = default;
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0);
          invoker.Invoke (null);
@@ -276,7 +276,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -299,7 +299,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void ImageLocalizer_op_Implicit()
     {
          UnityEngine.Object arg0 = default;
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0);
          invoker.Invoke (null);
@@ -309,7 +309,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -319,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -332,7 +332,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void SteamManager_op_Implicit()
     {
          UnityEngine.Object arg0 = default;
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0);
          invoker.Invoke (null);
@@ -342,7 +342,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -352,7 +352,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -365,7 +365,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void TunnelLightGroup_op_Implicit()
     {
          UnityEngine.Object arg0 = default;
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0);
          invoker.Invoke (null);
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -385,7 +385,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -394,7 +394,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void TunnelLightTrigger_op_Implicit()
     {
          UnityEngine.Object arg0 = default;
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0);
          invoker.Invoke (null);
@@ -404,7 +404,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -414,7 +414,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -423,7 +423,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UIScanLinesController_op_Implicit()
     {
          UnityEngine.Object arg0 = default;
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0);
          invoker.Invoke (null);
@@ -433,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -443,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -458,7 +458,7 @@ namespace Unity.VisualScripting.Generated.Aot
          UnityEngine.Object arg0 = default;
          // As in the other truth-test stubs, the cast is on a null UnityEngine.Object and yields
          // false.
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0);
          invoker.Invoke (null);
@@ -470,7 +470,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -482,7 +482,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -497,7 +497,7 @@ namespace Unity.VisualScripting.Generated.Aot
      public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_HorizontalAlignmentOptions_op_Implicit()
     {
          UnityEngine.Object arg0 = default;
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0);
          invoker.Invoke (null);
@@ -509,7 +509,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -521,7 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -532,7 +532,7 @@ namespace Unity.VisualScripting.Generated.Aot
      public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Implicit()
     {
          UnityEngine.Object arg0 = default;
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0);
          invoker.Invoke (null);
@@ -544,7 +544,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -556,7 +556,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -567,7 +567,7 @@ namespace Unity.VisualScripting.Generated.Aot
      public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Implicit()
     {
          UnityEngine.Object arg0 = default;
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0);
          invoker.Invoke (null);
@@ -579,7 +579,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -591,7 +591,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -606,7 +606,7 @@ namespace Unity.VisualScripting.Generated.Aot
      public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Implicit()
     {
          UnityEngine.Object arg0 = default;
-         var obj = (bool) arg0;
+         var result = (bool) arg0;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0);
          invoker.Invoke (null);
@@ -618,7 +618,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 == arg1;
+         var result = arg0 == arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
@@ -630,7 +630,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
          UnityEngine.Object arg0 = default;
          UnityEngine.Object arg1 = default;
-         var obj = arg0 != arg1;
+         var result = arg0 != arg1;
          var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
          invoker.Invoke (null, arg0, arg1);
          invoker.Invoke (null);
